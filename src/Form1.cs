@@ -665,11 +665,11 @@ namespace TestProject
 
                 //Rounding off on three digits
                 double tmp = OutputValue * 1000;
-                // Rounds half up to three decimals by scaling by 1000, adding 0.5 and cutting off
-                // through the cast to long. Example: 2.34567 gives 2345.67 + 0.5 = 2346.17, which
-                // becomes 2346 and then 2.346. The cast cuts toward zero, so a negative value such
-                // as -1.2345 gives -1234.5 + 0.5 = -1234, which becomes -1.234.
-                long roundingOff = (long)(tmp + 0.5);
+                // Rounds half up to three decimals by scaling by 1000, adding 0.5 and flooring
+                // before the cast to long. Example: 2.34567 gives 2345.67 + 0.5 = 2346.17, which
+                // becomes 2346 and then 2.346. Flooring keeps negative values right too: -1.2346
+                // gives -1234.6 + 0.5 = -1234.1, which becomes -1235 and then -1.235.
+                long roundingOff = (long)Math.Floor(tmp + 0.5);
                 tmp = roundingOff / 1000d;
 
                 //Show conversion to txtOutput

@@ -166,6 +166,13 @@ namespace TestProject.Tests
         }
 
         [Fact]
+        public void NegativeResultsRoundHalfUp()
+        {
+            Assert.Equal("-40", Convert("-40", "rbCelciusIn", "rbFahrenheitOut"));
+            Assert.Equal((-273.15).ToString(), Convert("0", "rbKelvinIn", "rbCelciusOut"));
+        }
+
+        [Fact]
         public void ExitEndsTheMessageLoop()
         {
             form.Hide();
