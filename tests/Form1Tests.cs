@@ -68,7 +68,7 @@ namespace TestProject.Tests
 
         private string[] Checked(string side)
         {
-            return form.Controls.Find("tabUnits", true).Single().Controls.Cast<TabPage>()
+            return Find<TabControl>("tabUnits").TabPages.Cast<TabPage>()
                 .SelectMany(page => page.Controls.Cast<GroupBox>())
                 .SelectMany(group => group.Controls.OfType<RadioButton>())
                 .Where(button => button.Checked && button.Name.EndsWith(side))
