@@ -104,10 +104,11 @@ namespace TestProject
             {
                 InputValue = System.Convert.ToDouble(txtInput.Text);
             }
-            else
+            else if (txtInput.Text != "-")
             {
-                // Rejected text is wiped entirely. InputValue keeps the last accepted number, so a
-                // following conversion uses that value.
+                // Rejected text is wiped entirely; a lone minus sign stays so that a negative number
+                // can be typed. InputValue keeps the last accepted number, so a following conversion
+                // uses that value.
                 txtInput.Text = "";
             }
         }

@@ -88,6 +88,9 @@ namespace TestProject.Tests
         public void InputKeepsWholeNumbersAndEmptiesOnOtherText()
         {
             TextBox input = Find<TextBox>("txtInput");
+            // A lone minus sign stays, so a negative number can be typed from its sign on.
+            input.Text = "-";
+            Assert.Equal("-", input.Text);
             Assert.Equal((233.15).ToString(), Convert("-40", "rbCelciusIn", "rbKelvinOut"));
             Assert.Equal("-40", input.Text);
 
